@@ -57,8 +57,7 @@ public class UILabel_OverflowWrap
 		int arg0 = (int)LuaInterface.LuaDLL.lua_tonumber(L, 1);
 		// Casting any int to an enum never throws, so an out-of-range number produces an unnamed
 		// Overflow value rather than an error.
-		UILabel.Overflow o = (UILabel.Overflow)arg0;
-		LuaScriptMgr.Push(L, (System.Enum)o);
+		LuaScriptMgr.Push(L, (System.Enum)(UILabel.Overflow)arg0);
 		return 1;
 	}
 }
